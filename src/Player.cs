@@ -99,6 +99,7 @@ public class Player : MonoBehaviour
     void Start()
     {
         Defaults();
+        id = Settings.settings.profile;
         Load();
     }
 

@@ -12,12 +12,6 @@ namespace DataTypes
 	public partial class SheetLang : System.Collections.IEnumerable
 	{
 		/// <summary>
-		/// Backing store shared by all the named getters and by SheetEnumerator. If _rows is null,
-		/// any getter throws NullReferenceException. If the array is shorter than a getter's index,
-		/// that getter throws IndexOutOfRangeException.
-		/// </summary>
-		Lang[] _rows;
-		/// <summary>
 		/// Indexes are fixed literals that must match the row order of the table. The ho11 block
 		/// runs contiguously from 783 to 822, forty rows. Inserting or removing a row ahead of it
 		/// shifts every later name onto the wrong entry unless all these literals are renumbered

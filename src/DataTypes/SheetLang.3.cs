@@ -12,19 +12,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Networking;
 
 namespace DataTypes
 {
     public partial class SheetLang : IEnumerable
     {
-        /// <summary>
-        /// Backing store for every member below. Index k here is exactly what the property reading
-        /// _rows[k] returns, so the order of elements is what gives each named property its
-        /// meaning. If it is null, every member throws NullReferenceException.
-        /// </summary>
-        private Lang[] _rows;
-
         /// <summary>
         /// Builds a fresh SheetEnumerator over this sheet on each call, so two foreach loops over
         /// the same sheet never share a position. Through the non-generic interface, foreach gets

@@ -16,16 +16,6 @@ namespace DataTypes
     public partial class SheetLang : IEnumerable
     {
         /// <summary>
-        /// Single backing store that every accessor reads; nothing in these getters writes to it.
-        /// The getters read the field afresh on each call, so whatever array it holds at the moment
-        /// of the read decides the result. While it is null, every getter throws
-        /// NullReferenceException. If it holds fewer than index + 1 rows, the getter throws
-        /// IndexOutOfRangeException: a 700-row array still serves ho9_aromalamp at 696 but fails on
-        /// ho9_bootee at 700. The constants are tied to row positions, so rows that arrive in a
-        /// different order make each accessor return a neighbouring entry instead of failing.
-        /// </summary>
-        private Lang[] _rows;
-        /// <summary>
         /// Lowest index used by any accessor in this listing is 388, so rows 0 to 387 are not
         /// reached by these getters. Each getter is one array read, and it can fail only through
         /// the null or too-short cases of _rows.
