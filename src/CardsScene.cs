@@ -201,6 +201,74 @@ public class CardsScene : MonoBehaviour {
 		postInit = true;
 	}
 
+	void Update()
+	{
+		if (!postInit)
+			return;
+
+		if (autoFlip > 0)
+		{
+			autoFlip -= Time.deltaTime;
+			if (autoFlip <= 0)
+			{
+				firstFlip = null;
+				foreach (MagicCard card in cards)
+					card.flip = true;
+			}
+		}
+
+		int left = 0;
+		foreach (MagicCard card in cards)
+		{
+			UpdateCard(card);
+			if (!card.removed)
+				left ++;
+		}
+		if (cardsLeft != null)
+			cardsLeft.text = LocalizedString.Localize("pairsleft", false) + " " + left / 2;
+
+		if (!Input.GetMouseButtonDown(0) || Player.player.pause || autoFlip > 0)
+			return;
+
+		touchPosWorld = cam.ScreenToWorldPoint(Input.mousePosition);
+		Collider2D col = Physics2D.OverlapPoint(touchPosWorld);
+		if (col == null)
+			return;
+		MagicCard picked = FindCard(col.gameObject);
+		if (picked == null || !picked.flip || picked.removed)
+			return;
+
+		picked.flip = false;
+		if (firstFlip == null)
+		{
+			firstFlip = picked;
+			return;
+		}
+
+		MagicCard first = firstFlip;
+		firstFlip = null;
+		if (first.id == picked.id)
+		{
+			first.removed = true;
+			picked.removed = true;
+			PuzzleInterface.gui.AddBonus(cam.WorldToScreenPoint(picked.obj.transform.position), 100);
+			StartCoroutine(waitThenCallback(1f, delegate
+			{
+				RemoveCard(first.obj);
+				RemoveCard(picked.obj);
+			}));
+		}
+		else
+		{
+			gp();
+			StartCoroutine(waitThenCallback(0.5f, delegate
+			{
+				first.flip = true;
+				picked.flip = true;
+			}));
+		}
+	}
+
 	void CopyTransform(int cardId, Vector3 pos)
 	{
 		cards[cardId].obj.transform.position = pos;

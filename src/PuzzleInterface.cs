@@ -135,6 +135,12 @@ public class PuzzleInterface : MonoBehaviour
             b.init();
         }
 
+        if (scene == "puzzle_2")
+        {
+            if (CardsScene.instance.Hint())
+                Player.player.hint = 0.0f;
+        }
+
         if (scene == "puzzle_3")
         {
             Player.player.hint = 0.0f;
