@@ -230,8 +230,6 @@ namespace UnityEngine
         public Vector3(float x, float y) { this.x = x; this.y = y; z = 0; }
         public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
 
-        public static Vector3 zero { get { return new Vector3(0, 0, 0); } }
-
         public float magnitude { get { return (float)Math.Sqrt(x * x + y * y + z * z); } }
 
         public static Vector3 Scale(Vector3 a, Vector3 b) { return new Vector3(a.x * b.x, a.y * b.y, a.z * b.z); }
@@ -352,7 +350,7 @@ namespace UnityEngine
         public static bool GetMouseButtonDown(int button) { return button == 0 && mouseButtonDown; }
     }
 
-    public enum CursorMode { Auto, ForceSoftware }
+    public enum CursorMode { Auto }
 
     public static class Cursor
     {
@@ -367,9 +365,7 @@ namespace UnityEngine
 
     public class Texture2D : Texture
     {
-        public int width, height;
-
-        public Texture2D(int width, int height) { this.width = width; this.height = height; }
+        public Texture2D(int width, int height) { }
     }
 
     public class Sprite : Object
