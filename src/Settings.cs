@@ -107,8 +107,16 @@ public class Settings : MonoBehaviour
         if (File.Exists(Application.persistentDataPath + "/settings.dat"))
         {
             string json = File.ReadAllText(Application.persistentDataPath + "/settings.dat");
-            SettingsData data = JsonUtility.FromJson<SettingsData>(json);
-            SettingsDataToSettings(data);
+            SettingsData data = null;
+            try
+            {
+                data = JsonUtility.FromJson<SettingsData>(json);
+            } catch (System.Exception)
+            {
+                // an empty or cut file keeps the defaults
+            }
+            if (data != null)
+                SettingsDataToSettings(data);
 
             SetFullScreenMode(fullscreen);
         }
@@ -126,8 +134,9 @@ public class Settings : MonoBehaviour
 
     public void OnDestroy()
     {
-        //save
-        Save();
+        //save, unless this is a duplicate that Awake destroyed
+        if (settings == this)
+            Save();
     }
 
     // Update is called once per frame
@@ -159,6 +168,7 @@ public class Settings : MonoBehaviour
                 lang = "en";            
             }
         }
+        localFile.Dispose();
     }
 
     void Awake()

@@ -402,7 +402,7 @@ namespace UnityEngine
     }
 
     // Reads a file:// address at once; the coroutine that yields it goes on in the next frame.
-    public class WWW
+    public class WWW : System.IDisposable
     {
         public readonly string text = string.Empty;
 
@@ -412,6 +412,9 @@ namespace UnityEngine
             if (File.Exists(path))
                 text = File.ReadAllText(path);
         }
+
+        // The file is read whole at once: nothing is left to release.
+        public void Dispose() { }
     }
 
     public class WaitForSeconds

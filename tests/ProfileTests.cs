@@ -60,18 +60,28 @@ public class ProfileTests
     [Fact]
     public void SettingsSurviveARestartAndChooseTheProfile()
     {
-        using (new Temp())
+        using (Temp temp = new Temp())
         {
             Player player = Temp.Make<Player>();
             player.id = 1;
             player.name = "Bo";
             player.Save();
 
+            // a file cut short keeps the defaults
+            string file = Path.Combine(temp.dir, "settings.dat");
+            File.WriteAllText(file, "{\"profile\":1,\"sou");
             Settings settings = Temp.Make<Settings>();
             Assert.Equal(-1, settings.profile);
+            Assert.Equal(1.0f, settings.sound);
             settings.profile = 1;
             settings.sound = 0.25f;
             settings.customcursor = true;
+
+            // the duplicate that a scene load makes destroys itself and leaves the file alone
+            settings.Save();
+            Temp.Make<Settings>();
+            Engine.Frame(0.1f);
+            Assert.Equal(0.25f, JsonUtility.FromJson<SettingsData>(File.ReadAllText(file)).sound);
             Engine.Quit();
 
             settings = Temp.Make<Settings>();
