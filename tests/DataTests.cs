@@ -27,6 +27,8 @@ public class DataTests
             Assert.Equal("de", Settings.settings.lang);
             Assert.Equal("Gewonnen!", LocalizedString.Localize("victory", false));
             Assert.Equal("GEWONNEN!", LocalizedString.Localize("victory", true));
+            Assert.Equal("Kamel", LocalizedString.Localize("ho5_camel", false));
+            Assert.Equal("Stuhl", LocalizedString.Localize("ho5_chair", false));
             Assert.Equal("nosuchid", LocalizedString.Localize("nosuchid", false));
             LocalizedString.currentLanguage = "ru";
             Assert.Equal("Вы выиграли!", LocalizedString.Localize("victory", false));
