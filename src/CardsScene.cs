@@ -103,7 +103,7 @@ public class CardsScene : MonoBehaviour {
 		b.min = new Vector3(minX, b.min.y * 1.09f);
 		b.max = new Vector3(maxX, b.max.y);
 
-		cam.orthographicSize = 2.5f + (float)cam.pixelHeight / (float)cam.pixelWidth * 4;
+		cam.orthographicSize = 2.5f + (float)cam.pixelHeight / cam.pixelWidth * 4;
 
 		Player.player.NewLevel("puzzle_2");
 

@@ -155,7 +155,7 @@ public class PuzzleInterface : MonoBehaviour
 
     void UpdatePanelPos()
     {                        
-        float ch = (float)Camera.main.pixelHeight / 1080.0f;
+        float ch = Camera.main.pixelHeight / 1080.0f;
 
         Vector3 pos = timerpanel.transform.position;
         pos.y = (topOffset * offset * 2.0f - topOffset + 1080) * ch;
