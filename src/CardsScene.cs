@@ -151,14 +151,13 @@ public class CardsScene : MonoBehaviour {
 			autoFlip = 1;
 
 		float scale = 1;
-		float w1 = (b.max - b.min).x;
 		Vector3 pos = new Vector3(0, 0, 0);
 		float dx1 = 2;
-		float w2 = (b.max - b.min).y;
+		float boardHeight = (b.max - b.min).y;
 		float dy1 = 2;
-		if (dy1 * h > w2 * 0.7f)
+		if (dy1 * h > boardHeight * 0.7f)
 		{
-			scale *= w2 * 0.7f / (dy1 * h);
+			scale *= boardHeight * 0.7f / (dy1 * h);
 		}
 
 		Vector3 dx = new Vector3(dx1, 0, 0);
@@ -168,16 +167,16 @@ public class CardsScene : MonoBehaviour {
 		pos -= dy * (h / 2f - 0.5f);
 		Vector3 startPos = pos;
 
-		int max = Random.Range(0, img.Count-1);
-		max *= 2;
+		int cardNumber = Random.Range(0, img.Count-1);
+		cardNumber *= 2;
 		for (int j = 0;j < h;j ++)
 		{
 			for (int i = 0;i < w;i ++)
 			{
-				AddCartAt(pos, max/2);
-				max++;
-				if (max/2 >= img.Count)
-					max = 0;
+				AddCardAt(pos, cardNumber/2);
+				cardNumber++;
+				if (cardNumber/2 >= img.Count)
+					cardNumber = 0;
 				pos += dx;
 			}
 			pos.x = startPos.x;
@@ -260,7 +259,7 @@ public class CardsScene : MonoBehaviour {
 		}
 		else
 		{
-			gp();
+			PlayWrongSound();
 			StartCoroutine(waitThenCallback(0.5f, delegate
 			{
 				first.flip = true;
@@ -322,7 +321,7 @@ public class CardsScene : MonoBehaviour {
 		}
 	}
 
-	MagicCard AddCartAt(Vector3 pos, int id)
+	MagicCard AddCardAt(Vector3 pos, int id)
 	{
 		MagicCard card = new MagicCard();
 		card.id = id;
@@ -416,7 +415,7 @@ public class CardsScene : MonoBehaviour {
 	}
 
 	static UnityEngine.Events.UnityAction go;
-	static void gp()
+	static void PlayWrongSound()
 	{
 		AudioManager.Sfx("card_wrong");
 	}
