@@ -116,8 +116,6 @@ public class Profiles : MonoBehaviour
 
                 players[cnt].SetActive(true);
                 players[cnt].GetComponent<Text>().text = Player.player.name;
-                int hours = (int)Mathf.Floor(Player.player.time / 24);
-                int minutes = (int)Player.player.time % 60;
                 times[cnt].GetComponent<Text>().text = "" + Player.player.score;
                 times[cnt].SetActive(true);
                 buttons[cnt].gameObject.SetActive(true);
