@@ -147,12 +147,9 @@ public class Settings : MonoBehaviour
 
     public IEnumerator LoadTextConfig()
     {
-        Texture texture = null;
-        Sprite sprite = null;
+        string absolutePath = Path.Combine(Application.streamingAssetsPath, "language.txt");
 
-        string absoluteImagePath = Path.Combine(Application.streamingAssetsPath, "language.txt");
-
-        string finalPath = "file://" + absoluteImagePath;
+        string finalPath = "file://" + absolutePath;
 
         WWW localFile = new WWW(finalPath);
         yield return localFile;

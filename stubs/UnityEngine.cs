@@ -368,10 +368,6 @@ namespace UnityEngine
         public Texture2D(int width, int height) { }
     }
 
-    public class Sprite : Object
-    {
-    }
-
     public static class Screen
     {
         public static bool fullScreen = true;
